@@ -8,7 +8,10 @@ namespace quasaTro {
         public IclAsyncClientEvents_EventProvider(object container) {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
-        public void Dispose() {}
+        public void Dispose() {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // Interface ID of the events interface whose connection point is requested from the

@@ -1257,7 +1257,7 @@ namespace quasaTro
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            Dispose(true);
             GC.SuppressFinalize(this);
         }
     }

@@ -223,8 +223,8 @@ namespace quasaTro
         }
 
         public void Dispose() {
-            Finalize();
-            // Runs after Finalize, so finalization stays registered if Finalize throws.
+            Dispose(true);
+            // Runs after the cleanup, so the finalizer does not repeat it.
             GC.SuppressFinalize(this);
         }
     }

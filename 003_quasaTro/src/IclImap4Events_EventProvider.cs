@@ -418,9 +418,9 @@ namespace quasaTro
         }
 
         public void Dispose() {
-            Finalize();
-            // Finalization is suppressed only after Finalize returns. If Finalize throws, the
-            // object stays registered for finalization.
+            Dispose(true);
+            // Finalization is suppressed only after the cleanup returns, so the finalizer does not
+            // repeat it.
             GC.SuppressFinalize(this);
         }
     }

@@ -1686,11 +1686,11 @@ namespace quasaTro
         }
 
         /// <summary>
-        /// Calls Finalize at once instead of leaving it to the garbage collector.
+        /// Runs the finalizer's cleanup at once instead of leaving it to the garbage collector.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Dispose(true);
             // Follows the direct call so the garbage collector does not also finalize this object
             // later.
             System.GC.SuppressFinalize(this);

@@ -355,7 +355,7 @@ namespace quasaTro
         {
             // SuppressFinalize after the explicit call keeps the runtime from running the
             // finalizer a second time.
-            Finalize();
+            Dispose(true);
             GC.SuppressFinalize(this);
         }
     }

@@ -59,12 +59,12 @@ namespace quasaTro
 		}
 		
 		/// <summary>
-		/// Runs the class's Finalize cleanup directly. It then tells the GC not to run it a second
+		/// Runs the finalizer's cleanup directly. It then tells the GC not to run it a second
 		/// time from the finalizer queue.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Dispose(true);
 			GC.SuppressFinalize(this);
 		}
 		#endregion

@@ -324,7 +324,7 @@ namespace quasaTro
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			Dispose(true);
 			// After the explicit call, this keeps the finalizer from running again for this
 			// object.
 			GC.SuppressFinalize(this);

@@ -415,7 +415,7 @@ namespace quasaTro
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			Dispose(true);
 			// GC.SuppressFinalize stops the finalizer from repeating the cleanup just run by the
 			// explicit call.
 			GC.SuppressFinalize(this);

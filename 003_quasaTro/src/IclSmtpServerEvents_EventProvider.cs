@@ -1004,7 +1004,7 @@ namespace quasaTro {
 		public void  Dispose() {
 			// Runs the finalizer's cleanup at once; SuppressFinalize then stops the runtime from
 			// running it again during collection.
-			Finalize();
+			Dispose(true);
 			System.GC.SuppressFinalize(this);
 		}
 	}

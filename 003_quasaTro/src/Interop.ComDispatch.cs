@@ -251,7 +251,7 @@ m_ConnectionPointContainer = (IConnectionPointContainer) container;
 
 public void Dispose()
 {
-this.Finalize();
+Dispose(true);
 System.GC.SuppressFinalize(this);
 }
 

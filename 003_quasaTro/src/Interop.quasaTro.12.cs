@@ -32,8 +32,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         this.m_aEventSinkHelpers = new global::System.Collections.ArrayList ();
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnStartEventHandler OnStart
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -139,8 +137,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnStopEventHandler OnStop
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -219,8 +215,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnServerErrorEventHandler OnServerError
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -295,8 +289,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnAcceptConnectionEventHandler OnAcceptConnection
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -372,8 +364,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnCloseConnectionEventHandler OnCloseConnection
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -449,8 +439,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnGetCertificateEventHandler OnGetCertificate
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -526,8 +514,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnVerifyClientEventHandler OnVerifyClient
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -603,8 +589,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnAuthenticateEventHandler OnAuthenticate
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -680,8 +664,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnReceiveRequestEventHandler OnReceiveRequest
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -757,8 +739,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnReceiveCommandEventHandler OnReceiveCommand
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -834,8 +814,6 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
         }
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEppServerEvents_OnSendResponseEventHandler OnSendResponse
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -927,7 +905,7 @@ internal sealed partial class IclEppServerEvents_EventProvider : global::quasaTr
     {
         // This runs the finalization step directly. SuppressFinalize then keeps the garbage
         // collector from running it a second time.
-        Finalize ();
+        Dispose (true);
         global::System.GC.SuppressFinalize ( this );
     }
 }
@@ -959,8 +937,6 @@ internal sealed partial class IclEncoderEvents_EventProvider : global::quasaTro.
         this.m_aEventSinkHelpers = new global::System.Collections.ArrayList ();
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclEncoderEvents_OnProgressEventHandler OnProgress
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1054,7 +1030,7 @@ internal sealed partial class IclEncoderEvents_EventProvider : global::quasaTro.
     public void Dispose ()
     {
         // Runs finalization directly, and SuppressFinalize stops a second run.
-        Finalize ();
+        Dispose (true);
         global::System.GC.SuppressFinalize ( this );
     }
 }
@@ -1085,8 +1061,6 @@ internal sealed partial class IclGZipEvents_EventProvider : global::quasaTro.Icl
         this.m_aEventSinkHelpers = new global::System.Collections.ArrayList ();
     }
     
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerHiddenAttribute()]
     public event global::quasaTro.IclGZipEvents_OnProgressEventHandler OnProgress
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1179,7 +1153,7 @@ internal sealed partial class IclGZipEvents_EventProvider : global::quasaTro.Icl
     public void Dispose ()
     {
         // Runs finalization directly, and SuppressFinalize stops a second run.
-        Finalize ();
+        Dispose (true);
         global::System.GC.SuppressFinalize ( this );
     }
 }

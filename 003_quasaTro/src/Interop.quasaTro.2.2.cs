@@ -11,7 +11,7 @@ namespace quasaTro {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("quasaTro.IclHtmlParserEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clHtmlParserClass : IclHtmlParserControl, clHtmlParser, IclHtmlParserEvents_Event {
+    public partial class clHtmlParserClass : IclHtmlParserControl, clHtmlParser, IclHtmlParserEvents_Event {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]

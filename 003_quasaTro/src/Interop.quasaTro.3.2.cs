@@ -10,7 +10,7 @@ namespace quasaTro {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("quasaTro.IclHttpRequestEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clHttpRequestClass : IclHttpRequestControl, clHttpRequest, IclHttpRequestEvents_Event {
+    public partial class clHttpRequestClass : IclHttpRequestControl, clHttpRequest, IclHttpRequestEvents_Event {
         
         /// <summary>
         /// Returns a VARIANT converted to object, so callers must cast to the item interface they

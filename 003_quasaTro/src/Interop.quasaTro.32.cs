@@ -275,7 +275,7 @@ namespace quasaTro
     /// be hooked up at runtime.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("quasaTro.IclAsyncClientEvents\0\0"), Guid("77268938-724D-4FDF-992A-DA2D988E2082")]
-    public class clAsyncClientClass : IclAsyncClientControl, clAsyncClient, IclAsyncClientEvents_Event
+    public partial class clAsyncClientClass : IclAsyncClientControl, clAsyncClient, IclAsyncClientEvents_Event
     {
         /// <summary>
         /// These methods are extern InternalCall, so the runtime sends each call to the COM object,

@@ -13,7 +13,7 @@ namespace quasaTro {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("quasaTro.IclFtpServerEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clFtpServerClass : IclFtpServerControl, clFtpServer, IclFtpServerEvents_Event {
+    public partial class clFtpServerClass : IclFtpServerControl, clFtpServer, IclFtpServerEvents_Event {
         
         /// <summary>
         /// InternalCall with extern and no body means the runtime routes the call through COM. Each

@@ -14,7 +14,7 @@ namespace quasaTro
     [Guid("7A0B8D12-42A8-4B81-891D-5AF768115A17")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("quasaTro.IclImap4ServerEvents\0\0")]
-    public class clImap4ServerClass : IclImap4ServerControl, clImap4Server, IclImap4ServerEvents_Event
+    public partial class clImap4ServerClass : IclImap4ServerControl, clImap4Server, IclImap4ServerEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
@@ -85,7 +85,7 @@ namespace quasaTro
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("E54FBC83-9028-45AC-A5B9-D5DA828E59C2")]
     [ComSourceInterfaces("quasaTro.IclInternetConnectionEvents\0\0")]
-    public class clInternetConnectionClass : IclInternetConnectionControl, clInternetConnection, IclInternetConnectionEvents_Event
+    public partial class clInternetConnectionClass : IclInternetConnectionControl, clInternetConnection, IclInternetConnectionEvents_Event
     {
         /// <summary>
         /// Dispatch ID 1 here belongs to this coclass's own interface, so it does not clash with

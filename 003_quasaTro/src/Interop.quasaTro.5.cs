@@ -7,7 +7,7 @@ namespace quasaTro {
     /// message events share one connection point and one list of sinks, and each sink carries the
     /// delegate for exactly one event kind.
     /// </summary>
-    internal sealed class IclSoapMessageEvents_EventProvider : IclSoapMessageEvents_Event, IDisposable {
+    internal sealed partial class IclSoapMessageEvents_EventProvider : IclSoapMessageEvents_Event, IDisposable {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Holds one sink per live subscription across all event kinds. It is null before the first
@@ -333,7 +333,7 @@ namespace quasaTro {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         public void Dispose() {
-            Finalize();
+            Dispose(true);
             GC.SuppressFinalize(this);
         }
     }
@@ -343,7 +343,7 @@ namespace quasaTro {
     /// Does the same job for the DNS query events. It uses its own connection point, found by a
     /// different events GUID, and its own sink list.
     /// </summary>
-    internal sealed class IclDnsQueryEvents_EventProvider : IclDnsQueryEvents_Event, IDisposable {
+    internal sealed partial class IclDnsQueryEvents_EventProvider : IclDnsQueryEvents_Event, IDisposable {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
@@ -501,7 +501,7 @@ namespace quasaTro {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         public void Dispose() {
-            Finalize();
+            Dispose(true);
             GC.SuppressFinalize(this);
         }
     }

@@ -13,7 +13,7 @@ namespace quasaTro
  [Guid("8C71E394-2E6F-452A-AB7D-C17E78307083")]
  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
  [ClassInterface(ClassInterfaceType.None)]
- public class clCertificateStoreClass : IclCertificateStoreControl,
+ public partial class clCertificateStoreClass : IclCertificateStoreControl,
 clCertificateStore,
  IclCertificateStoreEvents_Event
  {

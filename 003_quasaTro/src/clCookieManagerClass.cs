@@ -12,7 +12,7 @@ namespace quasaTro
  [ClassInterface(ClassInterfaceType.None)]
  [ComSourceInterfaces(typeof(IclCookieManagerEvents))]
  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
- public class clCookieManagerClass : IclCookieManagerControl, clCookieManager,
+ public partial class clCookieManagerClass : IclCookieManagerControl, clCookieManager,
  IclCookieManagerEvents_Event
  {
   /// <summary>

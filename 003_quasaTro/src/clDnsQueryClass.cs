@@ -12,7 +12,7 @@ namespace quasaTro
  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
  [ClassInterface(ClassInterfaceType.None)]
  [Guid("006F3162-15C6-43FC-84EC-8B2434B68AC9")]
- public class clDnsQueryClass : IclDnsQueryControl, clDnsQuery,
+ public partial class clDnsQueryClass : IclDnsQueryControl, clDnsQuery,
  IclDnsQueryEvents_Event
  {
   [DispId(1)]

@@ -12,7 +12,7 @@ namespace quasaTro
  [ComSourceInterfaces(typeof(IclDnsServerEvents))]
  [ClassInterface(ClassInterfaceType.None)]
  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
- public class clDnsServerClass : IclDnsServerControl, clDnsServer,
+ public partial class clDnsServerClass : IclDnsServerControl, clDnsServer,
  IclDnsServerEvents_Event
  {
   /// <summary>

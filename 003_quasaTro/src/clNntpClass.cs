@@ -15,7 +15,7 @@ namespace quasaTro {
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("3BDEBED1-4C01-43A4-AD7F-B6D2B8F617B4")]
 	[ComImport()]
-	public class clNntpClass : IclNntpControl, clNntp, IclNntpEvents_Event {
+	public partial class clNntpClass : IclNntpControl, clNntp, IclNntpEvents_Event {
 		
 		// Methods
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -13,7 +13,7 @@ namespace quasaTro {
 	[ComImport()]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class clNntpServerClass : IclNntpServerControl, clNntpServer, IclNntpServerEvents_Event {
+	public partial class clNntpServerClass : IclNntpServerControl, clNntpServer, IclNntpServerEvents_Event {
 		
 		// Methods
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -865,7 +865,7 @@ namespace quasaTro {
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            Dispose(true);
             System.GC.SuppressFinalize(this);
         }
     }

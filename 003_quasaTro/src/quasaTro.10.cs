@@ -13,7 +13,7 @@ namespace quasaTro
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(IclSmtpRelayEvents))]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clSmtpRelayClass : clSmtpRelay, IclSmtpRelayControl, IclSmtpRelayEvents_Event
+    public partial class clSmtpRelayClass : clSmtpRelay, IclSmtpRelayControl, IclSmtpRelayEvents_Event
     {
         /// <summary>
         /// Every member here is an extern InternalCall stub with no managed body. The CLR routes
@@ -102,7 +102,7 @@ namespace quasaTro
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(IclSmtpServerEvents))]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clSmtpServerClass : clSmtpServer, IclSmtpServerControl, IclSmtpServerEvents_Event
+    public partial class clSmtpServerClass : clSmtpServer, IclSmtpServerControl, IclSmtpServerEvents_Event
     {
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -162,7 +162,7 @@ namespace quasaTro
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(IclSoapMessageEvents))]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clSoapMessageClass : clSoapMessage, IclSoapMessageControl, IclSoapMessageEvents_Event
+    public partial class clSoapMessageClass : clSoapMessage, IclSoapMessageControl, IclSoapMessageEvents_Event
     {
         /// <summary>
         /// The item comes back as a VARIANT mapped to object, so callers must cast it to the item
@@ -285,7 +285,7 @@ namespace quasaTro
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(IclUploaderEvents))]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
-    public class clUploaderClass : clUploader, IclUploaderControl, IclUploaderEvents_Event
+    public partial class clUploaderClass : clUploader, IclUploaderControl, IclUploaderEvents_Event
     {
         /// <summary>
         /// ReadRegistry and WriteRegistry take the same path argument; a path written by one is the

@@ -380,7 +380,7 @@ namespace quasaTro
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            Dispose(true);
             System.GC.SuppressFinalize(this);
         }
 
@@ -686,7 +686,7 @@ namespace quasaTro
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            Dispose(true);
             System.GC.SuppressFinalize(this);
         }
 

@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-[assembly: AssemblyVersionAttribute("7.0.0.0")]
 
 namespace quasaTro {
     /// <summary>

@@ -15,7 +15,7 @@ namespace quasaTro
     [ComSourceInterfaces("quasaTro.IclDownLoaderEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class clDownLoaderClass : IclDownLoaderControl, clDownLoader, IclDownLoaderEvents_Event
+    public partial class clDownLoaderClass : IclDownLoaderControl, clDownLoader, IclDownLoaderEvents_Event
     {
         
         /// <summary>
@@ -129,7 +129,7 @@ namespace quasaTro
     [ComSourceInterfaces("quasaTro.IclEppEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class clEppClass : IclEppControl, clEpp, IclEppEvents_Event
+    public partial class clEppClass : IclEppControl, clEpp, IclEppEvents_Event
     {
         
         [DispId(1)]
@@ -185,7 +185,7 @@ namespace quasaTro
     [ComSourceInterfaces("quasaTro.IclEppServerEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class clEppServerClass : IclEppServerControl, clEppServer, IclEppServerEvents_Event
+    public partial class clEppServerClass : IclEppServerControl, clEppServer, IclEppServerEvents_Event
     {
         
         [DispId(1)]

@@ -692,7 +692,7 @@ namespace quasaTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Dispose(true);
             // Stops the finalizer from running again for this instance after Dispose.
             System.GC.SuppressFinalize(this);
         }

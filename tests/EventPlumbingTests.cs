@@ -56,7 +56,7 @@ public class EventPlumbingTests
     }
 
     /// <summary>Distinct arguments for the events interface's method: no two are alike.</summary>
-    private static object[] ArgumentsFor(Type source, string method)
+    internal static object[] ArgumentsFor(Type source, string method)
     {
         ParameterInfo[] parameters = source.GetMethod(method).GetParameters();
         object[] args = new object[parameters.Length];
@@ -74,7 +74,7 @@ public class EventPlumbingTests
         return args;
     }
 
-    private static void AssertArguments(object[] expected, object[] actual)
+    internal static void AssertArguments(object[] expected, object[] actual)
     {
         Assert.Equal(expected.Length, actual.Length);
         for (int i = 0; i < expected.Length; i++)

@@ -184,6 +184,15 @@ namespace quasaTro
     }
 
     /// <summary>
+    /// IclHttpRequestHeader: only the members that this assembly's callers use. Its Guid is new,
+    /// not the native library's.
+    /// </summary>
+    [ComImport, Guid("BB0BB712-AF24-48A5-9901-925E3A449641"), TypeLibType((short) 0x1040)]
+    public interface IclHttpRequestHeader
+    {
+    }
+
+    /// <summary>
     /// IclHttpRequestItem: only the members that this assembly's callers use. Its Guid is new, not
     /// the native library's.
     /// </summary>
@@ -270,6 +279,15 @@ namespace quasaTro
     }
 
     /// <summary>
+    /// IclInternetItems: only the members that this assembly's callers use. Its Guid is new, not
+    /// the native library's.
+    /// </summary>
+    [ComImport, Guid("0D4BB85A-F973-4C29-B428-64E031752AB3"), TypeLibType((short) 0x1040)]
+    public interface IclInternetItems
+    {
+    }
+
+    /// <summary>
     /// IclMailMessage: only the members that this assembly's callers use. Its Guid is new, not the
     /// native library's.
     /// </summary>
@@ -312,6 +330,90 @@ namespace quasaTro
     [ComImport, Guid("2C9DC5BF-56E0-454E-BCBA-C1C4897CB9EC"), TypeLibType((short) 0x1040)]
     public interface IclMessageBody
     {
+    }
+
+    /// <summary>
+    /// IclMultiDownLoaderControl: only the members that this assembly's callers use
+    /// (AxclMultiDownLoader forwards them to its control, with the DispIds that it shows; the
+    /// methods take those of the same names on clDownLoaderClass, and GrabWebsite a new one). Its
+    /// Guid is new, not the native library's.
+    /// </summary>
+    [ComImport, Guid("7606026B-2278-4D44-956E-40F745429EC6"), TypeLibType((short) 0x1040)]
+    public interface IclMultiDownLoaderControl
+    {
+        [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void ReadRegistry([In, MarshalAs(UnmanagedType.BStr)] string path);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void WriteRegistry([In, MarshalAs(UnmanagedType.BStr)] string path);
+        [DispId(3)]
+        bool IsBusy { [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(4)]
+        int TryCount { [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(5)]
+        int TimeOut { [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(6)]
+        int BatchSize { [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(7)]
+        int MinResourceSize { [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(8)]
+        int MaxResourceSize { [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(9)]
+        int ReconnectAfter { [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(10)]
+        IclHttpProxySettings HttpProxySettings { [DispId(10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(11)]
+        IclFtpProxySettings FtpProxySettings { [DispId(11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(12)]
+        IclStrings ProxyBypass { [DispId(12), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(15)]
+        string InternetAgent { [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(16)]
+        bool PassiveFTPMode { [DispId(16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(17)]
+        IclInternetConnection Connection { [DispId(17), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(17), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(18)]
+        bool DoNotGetResourceInfo { [DispId(18), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(18), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(19)]
+        short DefaultChar { [DispId(19), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(19), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void SetCookie([In, MarshalAs(UnmanagedType.BStr)] string url, [In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.BStr)] string value);
+        [DispId(21), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetCookie([In, MarshalAs(UnmanagedType.BStr)] string url, [In, MarshalAs(UnmanagedType.BStr)] string name);
+        [DispId(22), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IclReadonlyStrings GetAllCookies([In, MarshalAs(UnmanagedType.BStr)] string url);
+        [DispId(23), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IclReadonlyStrings GetFtpDirList([In, MarshalAs(UnmanagedType.BStr)] string aDir, [In, MarshalAs(UnmanagedType.BStr)] string aUser, [In, MarshalAs(UnmanagedType.BStr)] string aPassword, [In] bool aDetails);
+        [DispId(24)]
+        bool UseInternetErrorDialog { [DispId(24), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(24), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(25), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string BrowseFolders([In, MarshalAs(UnmanagedType.BStr)] string caption, [In] int rootfolder);
+        [DispId(33)]
+        int MaxStartedItems { [DispId(33), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(33), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(39), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Start([In, MarshalAs(UnmanagedType.Interface)] IclInternetItem item, [In] bool isAsynch);
+        [DispId(40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Stop([In, MarshalAs(UnmanagedType.Interface)] IclInternetItem item);
+        [DispId(41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IclResourceInfo GetResourceInfo([In, MarshalAs(UnmanagedType.Interface)] IclInternetItem item, [In] bool isAsynch);
+        [DispId(60)]
+        string LocalFolder { [DispId(60), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(60), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(62)]
+        int PreviewCharCount { [DispId(62), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(62), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(64)]
+        bool CorrectResourceTime { [DispId(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(65)]
+        IclInternetItems DownLoadList { [DispId(65), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(66)]
+        bool IsGrabbing { [DispId(66), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        [DispId(67)]
+        int GrabOptions { [DispId(67), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [DispId(67), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
+        [DispId(68), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void GrabWebsite([In, MarshalAs(UnmanagedType.BStr)] string aRootUrl, [In] int aMaxNestLevel);
     }
 
     /// <summary>

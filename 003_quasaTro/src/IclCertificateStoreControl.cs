@@ -103,5 +103,41 @@ namespace quasaTro
         /// </summary>
         [DispIdAttribute(25)]
         new void ImportKey([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string AName, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string AFileName);
+
+        [DispIdAttribute(26)]
+        IclCertificateList Items { [DispIdAttribute(26)] [return: MarshalAsAttribute(UnmanagedType.Interface)] get; }
+
+        [DispIdAttribute(27)]
+        string StoreName { [DispIdAttribute(27)] [return: MarshalAsAttribute(UnmanagedType.BStr)] get; [DispIdAttribute(27)] [param: InAttribute, MarshalAsAttribute(UnmanagedType.BStr)] set; }
+
+        [DispIdAttribute(28)]
+        EclCertificateStoreLocation StoreLocation { [DispIdAttribute(28)] get; [DispIdAttribute(28)] [param: InAttribute] set; }
+
+        [DispIdAttribute(29)]
+        string CSP { [DispIdAttribute(29)] [return: MarshalAsAttribute(UnmanagedType.BStr)] get; [DispIdAttribute(29)] [param: InAttribute, MarshalAsAttribute(UnmanagedType.BStr)] set; }
+
+        [DispIdAttribute(30)]
+        string KeyName { [DispIdAttribute(30)] [return: MarshalAsAttribute(UnmanagedType.BStr)] get; [DispIdAttribute(30)] [param: InAttribute, MarshalAsAttribute(UnmanagedType.BStr)] set; }
+
+        [DispIdAttribute(31)]
+        int KeyLength { [DispIdAttribute(31)] get; [DispIdAttribute(31)] [param: InAttribute] set; }
+
+        [DispIdAttribute(32)]
+        EclCertificateKeyType KeyType { [DispIdAttribute(32)] get; [DispIdAttribute(32)] [param: InAttribute] set; }
+
+        [DispIdAttribute(33)]
+        System.DateTime ValidFrom { [DispIdAttribute(33)] get; [DispIdAttribute(33)] [param: InAttribute] set; }
+
+        [DispIdAttribute(34)]
+        System.DateTime ValidTo { [DispIdAttribute(34)] get; [DispIdAttribute(34)] [param: InAttribute] set; }
+
+        [DispIdAttribute(35)]
+        EclRevocationFlags CRLFlags { [DispIdAttribute(35)] get; [DispIdAttribute(35)] [param: InAttribute] set; }
+
+        [DispIdAttribute(36)]
+        int KeyUsage { [DispIdAttribute(36)] get; [DispIdAttribute(36)] [param: InAttribute] set; }
+
+        [DispIdAttribute(37)]
+        IclStrings EnhancedKeyUsage { [DispIdAttribute(37)] [return: MarshalAsAttribute(UnmanagedType.Interface)] get; }
     }
 }

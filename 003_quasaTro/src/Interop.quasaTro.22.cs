@@ -85,9 +85,9 @@ namespace quasaTro
     }
 
     /// <summary>
-    /// This control interface adds no members of its own. It repeats Clear and Parse with new so
-    /// its vtable matches the parser layout, and the DispIds must stay 1 and 2 to match
-    /// IclHtmlParser.
+    /// This control interface repeats Clear and Parse with new so its vtable matches the parser
+    /// layout, and the DispIds must stay 1 and 2 to match IclHtmlParser. Its own members, the
+    /// parse results and options, follow them.
     /// </summary>
     [ComImport, Guid("A25E1443-CE2D-460B-BFC7-8418439CD2FA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IclHtmlParserControl : IclHtmlParser
@@ -96,6 +96,32 @@ namespace quasaTro
         new void Clear();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         new void Parse([MarshalAs(UnmanagedType.BStr), In] string AHtml);
+        [DispId(3)]
+        IclHtmlTagList Tags { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(4)]
+        IclHtmlTagList Forms { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(5)]
+        IclHtmlTagList Links { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(6)]
+        IclHtmlTagList Images { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(7)]
+        IclHtmlTagList Tables { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(8)]
+        IclHtmlTagList Frames { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(9)]
+        IclHtmlTagList MetaTags { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(10)]
+        string Title { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(11)]
+        string Author { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(11)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(12)]
+        string Description { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(13)]
+        string Keywords { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(13)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(14)]
+        EclHtmlParseMethod ParseMethod { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14)] [param: In] set; }
+        [DispId(15)]
+        bool IncludeClosingTags { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)] [param: In] set; }
     }
 
     /// <summary>

@@ -241,5 +241,21 @@ namespace quasaTro
         new string BuildFormPostRequestByParser([In, MarshalAs(UnmanagedType.Interface)] IclHtmlParser AParser, [In, MarshalAs(UnmanagedType.BStr)] string AFormName);
         [DispId(28)]
         new void ClearItems();
+        [DispId(2)]
+        int Count { [DispId(2)] get; }
+        [DispId(10)]
+        int TotalSize { [DispId(10)] get; }
+        [DispId(18)]
+        IclHttpRequestHeader Header { [DispId(18)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(19)]
+        string HeaderSource { [DispId(19)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(19)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(20)]
+        string RequestSource { [DispId(20)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(20)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(21)]
+        IclReadonlyStrings HeaderSourceAsStrings { [DispId(21)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(22)]
+        IclReadonlyStrings RequestSourceAsStrings { [DispId(22)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(27)]
+        int BatchSize { [DispId(27)] get; [DispId(27)] [param: In] set; }
     }
 }

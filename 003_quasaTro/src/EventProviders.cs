@@ -6,7 +6,7 @@ namespace quasaTro
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
-    /// Cleanup shared by the event providers.
+    /// Removal and cleanup shared by the event providers.
     /// </summary>
     internal static class EventProviders
     {
@@ -42,6 +42,37 @@ namespace quasaTro
             }
             connectionPoint = null;
             sinkHelpers = null;
+        }
+
+        /// <summary>
+        /// Removes and unadvises the first sink that holds the handler. count is taken before the
+        /// removal, so count <= 1 means the last sink has gone: the connection point is then
+        /// released and both fields are reset, so that the next handler added starts again from
+        /// Init.
+        /// </summary>
+        internal static void RemoveSink<TSinkHelper>(ref IConnectionPoint connectionPoint, ref ArrayList sinkHelpers, Predicate<TSinkHelper> holdsHandler, Func<TSinkHelper, int> cookieOf)
+        {
+            if (sinkHelpers == null)
+            {
+                return;
+            }
+            int count = sinkHelpers.Count;
+            for (int i = 0; i < count; i++)
+            {
+                TSinkHelper sinkHelper = (TSinkHelper)sinkHelpers[i];
+                if (holdsHandler(sinkHelper))
+                {
+                    sinkHelpers.RemoveAt(i);
+                    connectionPoint.Unadvise(cookieOf(sinkHelper));
+                    if (count <= 1)
+                    {
+                        Marshal.ReleaseComObject(connectionPoint);
+                        connectionPoint = null;
+                        sinkHelpers = null;
+                    }
+                    break;
+                }
+            }
         }
     }
 

@@ -45,33 +45,9 @@ namespace quasaTro
             return sinkHelper;
         }
 
-        /// <summary>
-        /// Removes and unadvises the first sink that holds the handler; count is taken before the
-        /// removal, so count <= 1 means the last sink has gone.
-        /// </summary>
         private void RemoveSink(Predicate<IclMultiDownLoaderEvents_SinkHelper> holdsHandler)
         {
-            if (m_aEventSinkHelpers == null)
-            {
-                return;
-            }
-            int count = m_aEventSinkHelpers.Count;
-            for (int i = 0; i < count; i++)
-            {
-                IclMultiDownLoaderEvents_SinkHelper sinkHelper = (IclMultiDownLoaderEvents_SinkHelper)m_aEventSinkHelpers[i];
-                if (holdsHandler(sinkHelper))
-                {
-                    m_aEventSinkHelpers.RemoveAt(i);
-                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                    if (count <= 1)
-                    {
-                        Marshal.ReleaseComObject(m_ConnectionPoint);
-                        m_ConnectionPoint = null;
-                        m_aEventSinkHelpers = null;
-                    }
-                    break;
-                }
-            }
+            EventProviders.RemoveSink(ref m_ConnectionPoint, ref m_aEventSinkHelpers, holdsHandler, sinkHelper => sinkHelper.m_dwCookie);
         }
 
         public event IclMultiDownLoaderEvents_OnIsBusyChangedEventHandler OnIsBusyChanged

@@ -3,6 +3,10 @@ namespace quasaTro
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    /// <summary>
+    /// The events of clAsyncClientClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clAsyncClientClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -24,6 +28,10 @@ namespace quasaTro
         public virtual extern event IclAsyncClientEvents_OnWriteEventHandler OnWrite;
     }
 
+    /// <summary>
+    /// The events of clCertificateStoreClass (those of the _Event interface it lists), and the members
+    /// its control interface gained, in the extern form of its other members.
+    /// </summary>
     public partial class clCertificateStoreClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -66,6 +74,10 @@ namespace quasaTro
         public virtual extern IclStrings EnhancedKeyUsage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
+    /// <summary>
+    /// The events of clCookieManagerClass (those of the _Event interface it lists) in the extern form
+    /// of its other members.
+    /// </summary>
     public partial class clCookieManagerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -81,6 +93,10 @@ namespace quasaTro
         public virtual extern event IclCookieManagerEvents_OnAcceptCookieEventHandler OnAcceptCookie;
     }
 
+    /// <summary>
+    /// The events of clDnsQueryClass (those of the _Event interface it lists) in the extern form of its
+    /// other members.
+    /// </summary>
     public partial class clDnsQueryClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -93,6 +109,10 @@ namespace quasaTro
         public virtual extern event IclDnsQueryEvents_OnSendPacketEventHandler OnSendPacket;
     }
 
+    /// <summary>
+    /// The events of clDnsServerClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clDnsServerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -126,6 +146,10 @@ namespace quasaTro
         public virtual extern event IclDnsServerEvents_OnResolveCachedRecordsEventHandler OnResolveCachedRecords;
     }
 
+    /// <summary>
+    /// The events of clDownLoaderClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clDownLoaderClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -159,6 +183,10 @@ namespace quasaTro
         public virtual extern event IclDownLoaderEvents_OnDataTextProceedEventHandler OnDataTextProceed;
     }
 
+    /// <summary>
+    /// The events of clEppClass (those of the _Event interface it lists) in the extern form of its
+    /// other members.
+    /// </summary>
     public partial class clEppClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -177,6 +205,10 @@ namespace quasaTro
         public virtual extern event IclEppEvents_OnVerifyServerEventHandler OnVerifyServer;
     }
 
+    /// <summary>
+    /// The events of clEppServerClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clEppServerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -213,6 +245,10 @@ namespace quasaTro
         public virtual extern event IclEppServerEvents_OnSendResponseEventHandler OnSendResponse;
     }
 
+    /// <summary>
+    /// The events of clFtpServerClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clFtpServerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -285,6 +321,10 @@ namespace quasaTro
         public virtual extern event IclFtpServerEvents_OnSiteCommandEventHandler OnSiteCommand;
     }
 
+    /// <summary>
+    /// The events of clHtmlParserClass (those of the _Event interface it lists), and the members its
+    /// control interface gained, in the extern form of its other members.
+    /// </summary>
     public partial class clHtmlParserClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -363,6 +403,10 @@ namespace quasaTro
         public virtual extern bool IncludeClosingTags { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
     }
 
+    /// <summary>
+    /// The events of clHttpRequestClass (those of the _Event interface it lists), and the members its
+    /// control interface gained, in the extern form of its other members.
+    /// </summary>
     public partial class clHttpRequestClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -402,6 +446,10 @@ namespace quasaTro
         public virtual extern int BatchSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
     }
 
+    /// <summary>
+    /// The events of clImap4ServerClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clImap4ServerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -474,6 +522,10 @@ namespace quasaTro
         public virtual extern event IclImap4ServerEvents_OnAppendMessageEventHandler OnAppendMessage;
     }
 
+    /// <summary>
+    /// The events of clInternetConnectionClass (those of the _Event interface it lists) in the extern
+    /// form of its other members.
+    /// </summary>
     public partial class clInternetConnectionClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -492,6 +544,10 @@ namespace quasaTro
         public virtual extern event IclInternetConnectionEvents_OnStatusCallbackEventHandler OnStatusCallback;
     }
 
+    /// <summary>
+    /// The events of clNntpClass (those of the _Event interface it lists) in the extern form of its
+    /// other members.
+    /// </summary>
     public partial class clNntpClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -525,6 +581,10 @@ namespace quasaTro
         public virtual extern event IclNntpEvents_OnGroupOverviewEventHandler OnGroupOverview;
     }
 
+    /// <summary>
+    /// The events of clNntpServerClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clNntpServerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -582,6 +642,10 @@ namespace quasaTro
         public virtual extern event IclNntpServerEvents_OnCanAcceptArticleEventHandler OnCanAcceptArticle;
     }
 
+    /// <summary>
+    /// The events of clSmtpRelayClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clSmtpRelayClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -621,6 +685,10 @@ namespace quasaTro
         public virtual extern event IclSmtpRelayEvents_OnRelayMessageEventHandler OnRelayMessage;
     }
 
+    /// <summary>
+    /// The events of clSmtpServerClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clSmtpServerClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -672,6 +740,10 @@ namespace quasaTro
         public virtual extern event IclSmtpServerEvents_OnResetEventHandler OnReset;
     }
 
+    /// <summary>
+    /// The events of clSoapMessageClass (those of the _Event interface it lists) in the extern form of
+    /// its other members.
+    /// </summary>
     public partial class clSoapMessageClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -693,6 +765,10 @@ namespace quasaTro
         public virtual extern event IclSoapMessageEvents_OnTransformDataEventHandler OnTransformData;
     }
 
+    /// <summary>
+    /// The events of clUploaderClass (those of the _Event interface it lists) in the extern form of its
+    /// other members.
+    /// </summary>
     public partial class clUploaderClass
     {
         [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -13,11 +12,7 @@ public class AxquasaTroTests
     /// <summary>A handler of the wrapper's event that records its sender and event object.</summary>
     private static Delegate Recorder(EventInfo e, List<object[]> calls)
     {
-        ParameterExpression[] parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters()
-            .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
-        Expression args = Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))));
-        Expression<Action<object[]>> record = a => calls.Add(new object[] { e.Name, a[0], a[1] });
-        return Expression.Lambda(e.EventHandlerType, Expression.Invoke(record, args), parameters).Compile();
+        return EventPlumbingTests.Handler(e, args => calls.Add(new object[] { e.Name, args[0], args[1] }));
     }
 
     [Theory]

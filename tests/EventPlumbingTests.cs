@@ -45,14 +45,18 @@ public class EventPlumbingTests
         return eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
     }
 
-    /// <summary>A handler of the event's delegate type that records the event's name and arguments.</summary>
-    private static Delegate Recorder(EventInfo e, List<Call> calls)
+    /// <summary>A handler of the event's delegate type that passes its arguments to record.</summary>
+    internal static Delegate Handler(EventInfo e, Action<object[]> record)
     {
         ParameterExpression[] parameters = e.EventHandlerType.GetMethod("Invoke").GetParameters()
             .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
         Expression args = Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))));
-        Expression<Action<object[]>> record = a => calls.Add(new Call { Event = e.Name, Args = a });
-        return Expression.Lambda(e.EventHandlerType, Expression.Invoke(record, args), parameters).Compile();
+        return Expression.Lambda(e.EventHandlerType, Expression.Invoke(Expression.Constant(record), args), parameters).Compile();
+    }
+
+    private static Delegate Recorder(EventInfo e, List<Call> calls)
+    {
+        return Handler(e, args => calls.Add(new Call { Event = e.Name, Args = args }));
     }
 
     /// <summary>Distinct arguments for the events interface's method: no two are alike.</summary>

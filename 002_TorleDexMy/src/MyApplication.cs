@@ -3,7 +3,7 @@ namespace TorleDex.My {
     ///   The program's application framework: it creates the main form, ends the program when that
     ///   form closes, and has My.Settings save itself on shutdown.
     /// </summary>
-    internal partial class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
+    internal class MyApplication : global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase {
         
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public MyApplication() : 

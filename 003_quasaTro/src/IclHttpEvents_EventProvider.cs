@@ -2,7 +2,6 @@ namespace quasaTro
 {
     using System;
     using System.Collections;
-    using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>

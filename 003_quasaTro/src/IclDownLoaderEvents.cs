@@ -87,10 +87,6 @@ namespace quasaTro
     [ComVisible(false)]
     public delegate void IclDownLoaderEvents_OnGetCertificateEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IclGetCertificateEventArgs Args);
     
-    /// <summary>
-    /// No delegate is declared for OnDataItemProceed or OnError, though the interface declares both
-    /// events.
-    /// </summary>
     [ComVisible(false)]
     public delegate void IclDownLoaderEvents_OnDataTextProceedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IclReadonlyStrings Text);
 }
